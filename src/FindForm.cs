@@ -37,6 +37,7 @@ namespace WriteBook
                 MessageBox.Show("找不到“" + findText.Text + "”。", "查找", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
+            rtb.HideSelection = false;  //查找窗口在前时也显示选中的文本
             rtb.Select(index, findText.Text.Length);
             rtb.ScrollToCaret();
         }

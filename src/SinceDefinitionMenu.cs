@@ -30,6 +30,14 @@ namespace WriteBook
             }
         }
 
+        /// <summary>
+        /// 绘制用的颜色：主题颜色透明时取所在窗体的背景色
+        /// </summary>
+        private Color PaintColor
+        {
+            get { return themeColor.A == 0 && Parent != null ? Parent.BackColor : themeColor; }
+        }
+
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
@@ -53,7 +61,7 @@ namespace WriteBook
         }
 
         /// <summary>
-        /// 用主题颜色绘制菜单背景，透明时保留默认绘制
+        /// 用主题颜色绘制菜单栏和下拉菜单的背景
         /// </summary>
         private class ThemeRenderer : ToolStripProfessionalRenderer
         {
@@ -66,15 +74,7 @@ namespace WriteBook
 
             protected override void OnRenderToolStripBackground(ToolStripRenderEventArgs e)
             {
-                if (menu.ThemeColor.A == 0)
-                {
-                    if (e.ToolStrip is ToolStripDropDown)
-                    {
-                        base.OnRenderToolStripBackground(e);
-                    }
-                    return;
-                }
-                using (SolidBrush brush = new SolidBrush(menu.ThemeColor))
+                using (SolidBrush brush = new SolidBrush(menu.PaintColor))
                 {
                     e.Graphics.FillRectangle(brush, e.AffectedBounds);
                 }
@@ -82,10 +82,6 @@ namespace WriteBook
 
             protected override void OnRenderImageMargin(ToolStripRenderEventArgs e)
             {
-                if (menu.ThemeColor.A == 0)
-                {
-                    base.OnRenderImageMargin(e);
-                }
             }
         }
     }
