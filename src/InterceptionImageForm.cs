@@ -327,6 +327,7 @@ namespace WriteBook
                 returngraphics.CopyFromScreen(new Point(0, 0), new Point(0, 0), Screen.AllScreens[0].Bounds.Size);
 
                 sdp.ScreenshotPicture.Image = returnimage;
+                BackgroundImage = baseImage = returnimage;
 
                 sdp.Show();
 

@@ -983,6 +983,7 @@ namespace WriteBook
             // docPrint
             // 
             this.docPrint.DocumentName = "MyBook";
+            this.docPrint.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.docPrint_PrintPage);
             // 
             // AutoSave
             // 

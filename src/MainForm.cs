@@ -51,6 +51,8 @@ namespace WriteBook
         public MainForm()
         {
             InitializeComponent();
+            _pageSettings = pdt.DefaultPageSettings;  //未做页面设置时，预览和打印使用默认设置
+            _printerSettings = pdt.PrinterSettings;
         }
           
         /// <summary>
@@ -184,6 +186,7 @@ namespace WriteBook
             KeyCtrlH(e);
             KeyCtrlK(e);
             KeyCtrlE(e);
+            KeyCtrlU(e);
         }
 
         /// <summary>
@@ -400,7 +403,12 @@ namespace WriteBook
         private void 页面设置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             psd.Document = pdt;
-            psd.ShowDialog();
+            if (psd.ShowDialog() == DialogResult.OK)
+            {
+                //预览和打印使用页面设置的选择
+                _pageSettings = pdt.DefaultPageSettings;
+                _printerSettings = pdt.PrinterSettings;
+            }
         }
         /// <summary>
         /// 预览文档
@@ -1013,6 +1021,22 @@ namespace WriteBook
             //展示操作结果
             if (dlgPrint.ShowDialog() == DialogResult.OK)
                 docPrint.Print();
+        }
+
+        /// <summary>
+        /// 打印一页：在页边距内逐行打印_srPrint的文本，打印不下的留到下一页
+        /// </summary>
+        private void docPrint_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            float lineHeight = _printFont.GetHeight(e.Graphics);
+            float y = e.MarginBounds.Top;
+            string line;
+            while (y + lineHeight <= e.MarginBounds.Bottom && (line = _srPrint.ReadLine()) != null)
+            {
+                e.Graphics.DrawString(line, _printFont, Brushes.Black, e.MarginBounds.Left, y);
+                y += lineHeight;
+            }
+            e.HasMorePages = _srPrint.Peek() != -1;
         }
 
         /// <summary>

@@ -73,7 +73,13 @@ namespace WriteBook.Tests
         /// <summary>Clicks a menu item found by the texts along its path, from the main menu down.</summary>
         public static void Click(Form form, params string[] path)
         {
-            ToolStripItemCollection items = form.MainMenuStrip.Items;
+            Click(form.MainMenuStrip, path);
+        }
+
+        /// <summary>Clicks an item of a menu, tool bar or context menu found by the texts along its path.</summary>
+        public static void Click(ToolStrip strip, params string[] path)
+        {
+            ToolStripItemCollection items = strip.Items;
             ToolStripItem item = null;
             foreach (string text in path)
             {
@@ -81,6 +87,24 @@ namespace WriteBook.Tests
                 items = (item as ToolStripDropDownItem)?.DropDownItems;
             }
             item.PerformClick();
+            Pump();
+        }
+
+        /// <summary>Presses keys in a control, as its KeyDown handlers see them.</summary>
+        public static void Key(Control control, Keys keys)
+        {
+            Raise(control, "OnKeyDown", new KeyEventArgs(keys));
+        }
+
+        /// <summary>A left mouse button event (OnMouseDown, OnMouseMove, OnMouseUp, OnDoubleClick) at a point of a window.</summary>
+        public static void Mouse(Control control, string what, int x, int y)
+        {
+            Raise(control, what, new MouseEventArgs(MouseButtons.Left, what == "OnDoubleClick" ? 2 : 1, x, y, 0));
+        }
+
+        static void Raise(Control control, string what, EventArgs e)
+        {
+            typeof(Control).GetMethod(what, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
             Pump();
         }
 

@@ -4,9 +4,11 @@
 set -u
 cd "$(dirname "$0")/.."
 dotnet build tests/WriteBook.Tests.csproj -nologo -v q || exit 1
+bash stubs/printer.sh || exit 1
 out=tests/bin/Debug/net48
 runner="$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-# Sound goes to the stand-in device (stubs/alsa.conf); Mono's file dialog wants a desktop folder.
+# Printing goes to the stand-in printer (stubs/printer.sh), sound to the stand-in device (stubs/alsa.conf);
+# Mono's file dialog wants a desktop folder.
 export ALSA_CONFIG_PATH="/usr/share/alsa/alsa.conf:$PWD/stubs/alsa.conf"
 export XDG_DESKTOP_DIR="${XDG_DESKTOP_DIR:-$PWD/$out}"
 xvfb-run -a mono "$runner" "$out/WriteBook.Tests.dll" -noshadow -xml "$out/results.xml"

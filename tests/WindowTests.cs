@@ -1,0 +1,51 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace WriteBook.Tests
+{
+    public class WindowTests
+    {
+        [Fact]
+        public void FullScreenTurnsOnAndOffThroughTheShell()
+        {
+            Ui.Run(dir =>
+            {
+                MainForm main = Ui.Start();
+                Ui.Click(main.ContextMenuStrip, "全屏");
+                Assert.True(((ToolStripMenuItem)main.ContextMenuStrip.Items[0]).Checked);
+                Assert.False(main.ControlBox);
+                Assert.True(main.TopMost);
+                Assert.False(main.ContextMenuStrip.Items[1].Enabled);
+
+                Ui.Click(main.ContextMenuStrip, "全屏");
+                Assert.False(((ToolStripMenuItem)main.ContextMenuStrip.Items[0]).Checked);
+                Assert.True(main.ControlBox);
+                Assert.False(main.TopMost);
+                Assert.True(main.ContextMenuStrip.Items[1].Enabled);
+            });
+        }
+
+        [Fact]
+        public void ScreenshotIsCapturedAndADraggedRegionCopied()
+        {
+            Ui.Run(dir =>
+            {
+                MainForm main = Ui.Start();
+                Ui.Click(main, "工具", "截图");
+                InterceptionImageForm tool = Ui.Open<InterceptionImageForm>();
+                Ui.Click(tool, "截图");
+                ScreenshotDisPlay display = Ui.Open<ScreenshotDisPlay>();
+                Assert.True(display.Visible);
+                Assert.Equal(Screen.PrimaryScreen.Bounds.Size, display.ScreenshotPicture.Image.Size);
+
+                Clipboard.Clear();
+                Ui.Mouse(tool, "OnMouseDown", 20, 58);
+                Ui.Mouse(tool, "OnMouseMove", 80, 70);
+                Ui.Mouse(tool, "OnMouseUp", 80, 70);
+                Ui.Mouse(tool, "OnDoubleClick", 50, 64);
+                Assert.True(Clipboard.ContainsImage());
+                Assert.False(tool.Visible);
+            });
+        }
+    }
+}
