@@ -1028,6 +1028,10 @@ namespace WriteBook
         /// </summary>
         private void docPrint_PrintPage(object sender, PrintPageEventArgs e)
         {
+            if (Type.GetType("Mono.Runtime") != null && !docPrint.PrintController.IsPreview)
+            {
+                e.Graphics.Transform = new System.Drawing.Drawing2D.Matrix(0.72f, 0, 0, 0.72f, 0, 0);  //Mono打印到打印机时把百分之一英寸当作磅绘制，缩放为实际大小
+            }
             float lineHeight = _printFont.GetHeight(e.Graphics);
             float y = e.MarginBounds.Top;
             string line;
