@@ -139,6 +139,7 @@ namespace WriteBook
                     else
                     {
                         e.Cancel = true;
+                        i = 0;  //取消关闭后，再次关闭时仍然询问
                     }
                 }
                 else
@@ -1062,7 +1063,7 @@ namespace WriteBook
         /// </summary>
         public void TextPaste()
         {
-            richTextBox1.Paste();
+            richTextBox1.Paste(DataFormats.GetFormat(DataFormats.UnicodeText));  //粘贴文本：Mono的RTF会损坏中文
         }
         /// <summary>
         /// 复制文本
@@ -1840,10 +1841,10 @@ namespace WriteBook
                     style != FontStyle.Underline &&
                     style != FontStyle.Strikeout)
                 throw new InvalidProgramException("字体格式错误");
-            RichTextBox rtb = new RichTextBox();
+            RichTextBox rtb = this.richTextBox1;  //在文本框中逐字设置：经RTF复制在Mono上会损坏中文
             int start = this.richTextBox1.SelectionStart;
             int length = this.richTextBox1.SelectionLength;
-            int tmp = 0;
+            int tmp = start;
             System.Drawing.Font ft = this.richTextBox1.SelectionFont;
             if (length <= 1 && ft != null)
             {
@@ -1864,8 +1865,7 @@ namespace WriteBook
             }
             else
             {
-                rtb.Rtf = this.richTextBox1.SelectedRtf;
-                rtb.Select(length - 1, 1);
+                rtb.Select(tmp + length - 1, 1);
                 System.Drawing.Font hlft = (System.Drawing.Font)rtb.SelectionFont.Clone();
                 for (int i = 0; i < length; i++)
                 {
@@ -1887,7 +1887,6 @@ namespace WriteBook
                 }
                 // 重设选定文本
                 rtb.Select(tmp, length);
-                this.richTextBox1.SelectedRtf = rtb.SelectedRtf;
                 this.richTextBox1.Select(start, length);
             }
         }

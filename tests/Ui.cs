@@ -138,7 +138,13 @@ namespace WriteBook.Tests
             timer.Stop();
             Pump();
         }
-            /// <summary>Answers a file dialog as a person would: types the file's path and presses its accept button.</summary>
+            /// <summary>Presses the button of a message box or dialog that shows this text (Mono's: Yes, No, Cancel, OK).</summary>
+        public static void Press(Form dialog, string button)
+        {
+            ((Button)Find(dialog, c => c is Button && c.Text.Replace("&", "") == button)).PerformClick();
+        }
+
+        /// <summary>Answers a file dialog as a person would: types the file's path and presses its accept button.</summary>
         public static void ChooseFile(Form dialog, string path)
         {
             Control name = Find(dialog, c => c is ComboBox && c.Enabled && c.Visible && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown);
