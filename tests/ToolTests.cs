@@ -53,7 +53,7 @@ namespace WriteBook.Tests
         }
 
         [Fact]
-        public void ThemeSwitchTakesTheThemesColours()
+        public void EveryThemeSwitchesAndTakesItsColours()
         {
             Ui.Run(dir =>
             {
@@ -67,6 +67,51 @@ namespace WriteBook.Tests
                 Assert.IsType<Skin_Mac>(main.XTheme);
                 Assert.Equal(Color.Coral, main.BackColor);
                 Assert.Equal(Color.Black, main.MainMenuStrip.Items[0].ForeColor);
+
+                Ui.Click(main, "工具", "主题", "Merto风格");
+                Assert.Equal(Color.FromArgb(192, 192, 255), main.BackColor);
+                Ui.Click(main, "工具", "主题", "DevExpress风格");
+                Assert.Equal(Color.Black, main.BackColor);
+                Ui.Click(main, "工具", "主题", "多彩动人");
+                Assert.Equal(Color.DeepSkyBlue, main.BackColor);
+                Ui.Click(main, "工具", "主题", "天蓝复古");
+                Assert.True(main.XTheme.Shadow);
+                Assert.Equal(Color.Black, main.MainMenuStrip.Items[0].ForeColor);
+            });
+        }
+
+        [Fact]
+        public void StatusBarCountsAndDateTimeIsInserted()
+        {
+            Ui.Run(dir =>
+            {
+                MainForm main = Ui.Start();
+                RichTextBox text = Ui.Get<RichTextBox>(main, "richTextBox1");
+                Ui.Click(main, "查看", "状态栏");
+                Assert.True(Ui.Get<Panel>(main, "StateBar").Visible);
+                Assert.Equal("自动保存：否", Ui.Get<Label>(main, "autoSavetext").Text);
+                text.Text = "新云\n记事本";
+                Assert.Equal("行数：2", Ui.Get<Label>(main, "lineNums").Text);
+                Assert.Equal("字数：6", Ui.Get<Label>(main, "lengthNums").Text);
+
+                Ui.Click(main, "查看", "日期/时间");
+                Assert.Contains(System.DateTime.Now.ToString("yyyy"), text.Text);
+                Ui.Click(main, "查看", "状态栏");
+                Assert.False(Ui.Get<Panel>(main, "StateBar").Visible);
+            });
+        }
+
+        [Fact]
+        public void UpdateCheckAndFeedbackShowTheirMessages()
+        {
+            Ui.Run(dir =>
+            {
+                MainForm main = Ui.Start();
+                string said = null;
+                Ui.Answer(box => { said = box.Text; Ui.Press(box, "OK"); }, () => Ui.Click(main, "帮助", "检查更新"));
+                Assert.Equal("提示", said);
+                Ui.Answer(box => { said = box.Text; Ui.Press(box, "OK"); }, () => Ui.Click(main, "帮助", "帮助", "求助/建议"));
+                Assert.Equal("联系方式", said);
             });
         }
 

@@ -26,6 +26,54 @@ namespace WriteBook.Tests
         }
 
         [Fact]
+        public void LockWindowKeepsItOnTopAndUnlocks()
+        {
+            Ui.Run(dir =>
+            {
+                MainForm main = Ui.Start();
+                Ui.Click(main.ContextMenuStrip, "锁定窗体");
+                Assert.True(main.TopMost);
+                Assert.Equal(CCWin.MobileStyle.None, main.Mobile);
+                Ui.Click(main.ContextMenuStrip, "锁定窗体");
+                Assert.False(main.TopMost);
+                Assert.Equal(CCWin.MobileStyle.Window, main.Mobile);
+            });
+        }
+
+        [Fact]
+        public void HideToolbarAndMenuInEitherOrderAndBack()
+        {
+            Ui.Run(dir =>
+            {
+                MainForm main = Ui.Start();
+                ToolStrip tools = Ui.Get<ToolStrip>(main, "toolStrip1");
+                RichTextBox text = Ui.Get<RichTextBox>(main, "richTextBox1");
+                Ui.Click(main.ContextMenuStrip, "隐藏工具栏");
+                Assert.False(tools.Visible);
+                Assert.Equal(33, text.Top);
+                Ui.Click(main.ContextMenuStrip, "隐藏菜单栏");
+                Assert.False(main.MainMenuStrip.Visible);
+                Assert.Equal(33, text.Top);
+                Ui.Click(main.ContextMenuStrip, "隐藏工具栏");
+                Assert.True(tools.Visible);
+                Assert.Equal(58, text.Top);
+                Ui.Click(main.ContextMenuStrip, "隐藏菜单栏");
+                Assert.True(main.MainMenuStrip.Visible);
+                Assert.Equal(58, text.Top);
+
+                Ui.Click(main.ContextMenuStrip, "隐藏菜单栏");
+                Assert.Equal(58, text.Top);
+                Ui.Click(main.ContextMenuStrip, "隐藏工具栏");
+                Assert.False(tools.Visible);
+                Assert.False(main.MainMenuStrip.Visible);
+                Assert.Equal(33, text.Top);
+                Ui.Click(main.ContextMenuStrip, "隐藏菜单栏");
+                Assert.True(main.MainMenuStrip.Visible);
+                Assert.Equal(33, text.Top);
+            });
+        }
+
+        [Fact]
         public void ScreenshotIsCapturedAndADraggedRegionCopied()
         {
             Ui.Run(dir =>
