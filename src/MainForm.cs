@@ -191,6 +191,14 @@ namespace WriteBook
         }
 
         /// <summary>
+        /// Ctrl+M、Ctrl+J、Ctrl+H 是快捷键，不把它们的回车、换行、退格字符输入到文本中
+        /// </summary>
+        private void richTextBox1_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = (ModifierKeys & Keys.Control) != 0 && (e.KeyChar == '\r' || e.KeyChar == '\n' || e.KeyChar == '\b');
+        }
+
+        /// <summary>
         /// 删除文档的快捷键 Ctrl + D
         /// </summary>
         public void KeyCtrlD(KeyEventArgs e)
