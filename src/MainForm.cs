@@ -1101,6 +1101,7 @@ namespace WriteBook
         public void TextRedo()
         {
             richTextBox1.Redo();
+            richTextBox1.Invalidate();  //Mono恢复后不重绘文本
         }
         /// <summary>
         /// 查找文本
