@@ -25,6 +25,23 @@ namespace WriteBook.Tests
             });
         }
 
+        [Fact]
+        public void PageSetupChoiceReachesPreviewAndPrint()
+        {
+            Ui.Run(dir =>
+            {
+                MainForm main = Ui.Start();
+                Ui.Answer(dialog =>
+                {
+                    ((RadioButton)Ui.Find(dialog, c => c is RadioButton && c.Text.Replace("&", "") == "Landscape")).Checked = true;
+                    Ui.Press(dialog, "OK");
+                }, () => Ui.Click(main, "文件", "页面设置"));
+                Ui.Get<PrintDocument>(main, "docPrint").PrintController = new PreviewPrintController();
+                Ui.Answer(dialog => Ui.Press(dialog, "OK"), () => Ui.Click(main, "文件", "打印", "开始打印"));
+                Assert.True(Ui.Get<PrintDocument>(main, "docPrint").DefaultPageSettings.Landscape);
+            });
+        }
+
         /// <summary>The bands of dark rows at the page's left margin: one a printed line.</summary>
         static int InkedLines(Bitmap page)
         {

@@ -152,7 +152,7 @@ namespace WriteBook.Tests
             ((Button)dialog.AcceptButton).PerformClick();
         }
 
-        static Control Find(Control parent, Func<Control, bool> match)
+        public static Control Find(Control parent, Func<Control, bool> match)
         {
             foreach (Control child in parent.Controls)
             {
