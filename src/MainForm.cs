@@ -1024,6 +1024,8 @@ namespace WriteBook
             docPrint.DefaultPageSettings = _pageSettings;
             docPrint.DocumentName = Path.GetFileName(Text);
 
+            docPrint.PrintController = new StandardPrintController();  //Mono的预览会把它的预览控制器留在docPrint上，之后的打印只会预览
+
             //docDilalog打印文档
             dlgPrint.Document = docPrint;
 
