@@ -1096,6 +1096,7 @@ namespace WriteBook
         public void TextUndo()
         {
             richTextBox1.Undo();
+            richTextBox1.Invalidate();  //Mono撤销后不重绘文本
         }
         /// <summary>
         /// 恢复文档
