@@ -48,6 +48,12 @@ namespace WriteBook.Tests
                 MainForm main = Ui.Start();
                 ToolStrip tools = Ui.Get<ToolStrip>(main, "toolStrip1");
                 RichTextBox text = Ui.Get<RichTextBox>(main, "richTextBox1");
+                void MenuShownBelowText()
+                {
+                    Assert.True(main.MainMenuStrip.Visible);
+                    Assert.True(main.MainMenuStrip.Bottom <= main.ClientSize.Height);
+                    Assert.True(text.Bottom <= main.MainMenuStrip.Top);
+                }
                 Ui.Click(main.ContextMenuStrip, "隐藏工具栏");
                 Assert.False(tools.Visible);
                 Assert.Equal(33, text.Top);
@@ -58,7 +64,7 @@ namespace WriteBook.Tests
                 Assert.True(tools.Visible);
                 Assert.Equal(58, text.Top);
                 Ui.Click(main.ContextMenuStrip, "隐藏菜单栏");
-                Assert.True(main.MainMenuStrip.Visible);
+                MenuShownBelowText();
                 Assert.Equal(58, text.Top);
 
                 Ui.Click(main.ContextMenuStrip, "隐藏菜单栏");
@@ -68,7 +74,7 @@ namespace WriteBook.Tests
                 Assert.False(main.MainMenuStrip.Visible);
                 Assert.Equal(33, text.Top);
                 Ui.Click(main.ContextMenuStrip, "隐藏菜单栏");
-                Assert.True(main.MainMenuStrip.Visible);
+                MenuShownBelowText();
                 Assert.Equal(33, text.Top);
             });
         }

@@ -42,6 +42,8 @@ namespace CCWin
         public bool InheritBack { get; set; }
         /// <summary>显示时取所有者窗体的主题</summary>
         public bool InheritTheme { get; set; }
+        /// <summary>大小：皮肤窗体无边框，大小即客户区；替身保留系统边框，故按客户区大小设置</summary>
+        public new Size Size { get { return ClientSize; } set { ClientSize = value; } }
 
         public CCSkinMain()
         {
