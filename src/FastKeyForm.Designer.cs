@@ -37,7 +37,7 @@ namespace WriteBook
             this.textLabel.Name = "textLabel";
             this.textLabel.Padding = new System.Windows.Forms.Padding(10);
             this.textLabel.TabIndex = 0;
-            this.textLabel.Text = "在文本中按下：\r\n\r\nCtrl + N    新建\r\nCtrl + O    打开\r\nCtrl + D    删除\r\nCtrl + F    查找\r\nCtrl + M    字体\r\nCtrl + T    字体颜色\r\nCtrl + B    外观\r\nCtrl + E    截图\r\nCtrl + G    更新记录\r\nCtrl + J    软件更新\r\nCtrl + Y    关于\r\nCtrl + H    使用帮助\r\nCtrl + K    快捷键";
+            this.textLabel.Text = "在文本中按下：\r\n\r\nCtrl + N    新建\r\nCtrl + O    打开\r\nCtrl + D    删除\r\nCtrl + U    恢复\r\nCtrl + F    查找\r\nCtrl + M    字体\r\nCtrl + T    字体颜色\r\nCtrl + B    外观\r\nCtrl + E    截图\r\nCtrl + G    更新记录\r\nCtrl + J    软件更新\r\nCtrl + Y    关于\r\nCtrl + H    使用帮助\r\nCtrl + K    快捷键";
             // 
             // FastKeyForm
             // 
