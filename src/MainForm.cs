@@ -998,6 +998,7 @@ namespace WriteBook
             docPrint.PrinterSettings = _printerSettings;
             docPrint.DefaultPageSettings = _pageSettings;
             docPrint.DocumentName = Path.GetFileName(Text);
+            docPrint.PrintController = new PreviewPrintController();  //Mono的打印对话框会把它的控制器留在docPrint上，之后的预览会去打印
 
             view.Document = docPrint;
 

@@ -12,7 +12,7 @@ namespace WriteBook.Tests
     public class PrintTests
     {
         [Fact]
-        public void PrintAfterPreviewPrintsEveryLineOnAsManyPagesAsItNeeds()
+        public void PrintAfterPreviewPrintsEveryLineAndPreviewAfterPrintPrintsNothing()
         {
             Ui.Run(dir =>
             {
@@ -25,6 +25,10 @@ namespace WriteBook.Tests
                 Bitmap[] pages = PrintedPages(before, dir);
                 Assert.True(pages.Length > 1);
                 Assert.Equal(120, pages.Sum(page => InkedLines(page)));
+
+                string[] printed = Printed();
+                Ui.Answer(preview => Ui.Open<PrintPreviewDialog>().Close(), () => Ui.Click(main, "文件", "打印", "预览"));
+                Assert.Equal(printed, Printed());
             });
         }
 
