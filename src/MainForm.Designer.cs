@@ -978,7 +978,7 @@ namespace WriteBook
             // saveFile
             // 
             this.saveFile.Filter = "文本文件|*.txt|富文本|*.rtf|所有文件|*.*";
-            this.saveFile.InitialDirectory = "桌面";
+            this.saveFile.InitialDirectory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop);
             this.saveFile.Title = "保存为……";
             // 
             // docPrint

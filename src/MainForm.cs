@@ -127,9 +127,8 @@ namespace WriteBook
                 {
                     i++; 
                     DialogResult result = MessageBox.Show("当前内容尚未保存，是否保存？", "提示", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning);
-                    if (result == DialogResult.Yes)
+                    if (result == DialogResult.Yes && HoldText())  //取消保存时不关闭
                     {
-                        HoldText();
                         Application.Exit();
                     }
                     else if (result == DialogResult.No)
@@ -139,7 +138,7 @@ namespace WriteBook
                     else
                     {
                         e.Cancel = true;
-                        i = 0;  //取消关闭后，再次关闭时仍然询问
+                        i = 0;  //取消关闭或保存后，再次关闭时仍然询问
                     }
                 }
                 else
@@ -834,7 +833,7 @@ namespace WriteBook
                 if (result == DialogResult.Yes)
                 {
                     //如果标题中显示有文件路径或类型，把文件保存在指定的路径或类型中
-                    HoldText();
+                    if (!HoldText()) return;  //取消保存时不清空
 
                     richTextBox1.Clear();//清空文本框内容
                     this.Text = "NewNote";//重新命名文件名
@@ -854,6 +853,7 @@ namespace WriteBook
                 richTextBox1.Clear();//清空文本框内容
                 this.Text = "NewNote";//重新命名文件名
             }
+            openFile.FileName = saveFile.FileName = "";//新文档不保存到之前的文件
         }
         /// <summary>
         /// 开启文档
@@ -864,7 +864,7 @@ namespace WriteBook
             openFile.Title = "打开...";//设置标题
             openFile.Filter = "文本文件(*.txt)|*.txt|富文本(*.rtf)|*.rtf|所有文件(*.*)|*.*";//设置要筛选的后缀
             openFile.FilterIndex = 1;
-            openFile.InitialDirectory = "桌面";//设置默认打开的路径
+            openFile.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);//设置默认打开的路径：桌面
             openFile.ShowReadOnly = true;//是否显示只读打开
             openFile.ReadOnlyChecked = false;//是否只读打开
             openFile.FileName = "";//绑定文件名字为空
@@ -876,6 +876,7 @@ namespace WriteBook
                 FileInfo file = new FileInfo(openFile.FileName);//显示打开文件的名字
 
                 this.Text = file.Name;//将文件显示在标题
+                saveFile.FileName = "";//之后保存到打开的文件
 
                 using (StreamReader reader = new StreamReader(openFile.FileName, Encoding.Default))
                 {
@@ -903,6 +904,10 @@ namespace WriteBook
                         {
                             stream.Write(richTextBox1.Text);//将文件内容进行保存
                         }
+                    }
+                    else
+                    {
+                        return;
                     }
                 }
                 else//否则，保存在路径saveFile.FileName中
@@ -956,12 +961,14 @@ namespace WriteBook
                 FileInfo files = new FileInfo(openFile.FileName);
                 this.Text = files.Name;
             }
+            richTextBox1.Modified = false;
 
         }
         /// <summary>
         /// 另存文档
         /// </summary>
-        public void HoldText()
+        /// <returns>是否已保存</returns>
+        public bool HoldText()
         {
 
             if (saveFile.ShowDialog() == DialogResult.OK)//判断是否要操作另存的过程
@@ -982,7 +989,10 @@ namespace WriteBook
                     FileInfo files = new FileInfo(openFile.FileName);
                     this.Text = files.Name;
                 }
+                richTextBox1.Modified = false;
+                return true;
             }
+            return false;
         }
 
         /// <summary>

@@ -17,6 +17,8 @@ namespace WriteBook.Tests
                 text.Modified = true;
                 Ui.Answer(box => Ui.Press(box, "Cancel"), () => Ui.Click(main, "文件", "新建"));
                 Assert.Equal("草稿", text.Text);
+                Ui.Answer(() => Ui.Click(main, "文件", "新建"), box => Ui.Press(box, "Yes"), dialog => Ui.Press(dialog, "Cancel"));
+                Assert.Equal("草稿", text.Text);
 
                 Ui.Answer(box => Ui.Press(box, "No"), () => Ui.Click(main.Controls.Find("toolStrip1", false)[0] as ToolStrip, "新建"));
                 Assert.Equal("", text.Text);
@@ -57,6 +59,8 @@ namespace WriteBook.Tests
                 MainForm main = Ui.Start();
                 RichTextBox text = Ui.Get<RichTextBox>(main, "richTextBox1");
                 text.Text = "one";
+                Ui.Answer(dialog => Ui.Press(dialog, "Cancel"), () => Ui.Click(main, "文件", "保存"));
+                Assert.Equal("one", text.Text);
                 Ui.Answer(dialog => Ui.ChooseFile(dialog, Path.Combine(dir, "saved.txt")), () => Ui.Click(main, "文件", "保存"));
                 Assert.Equal("one", File.ReadAllText("saved.txt"));
                 text.Text = "two";
@@ -76,6 +80,18 @@ namespace WriteBook.Tests
                 Ui.Click(other, "文件", "保存");
                 Assert.Equal("four", File.ReadAllText("copy.txt"));
                 Assert.Equal("three", File.ReadAllText("opened.txt"));
+
+                Ui.Answer(dialog => Ui.ChooseFile(dialog, Path.Combine(dir, "opened.txt")), () => Ui.Click(other, "文件", "打开"));
+                otherText.Text = "five";
+                Ui.Click(other, "文件", "保存");
+                Assert.Equal("five", File.ReadAllText("opened.txt"));
+                Assert.Equal("four", File.ReadAllText("copy.txt"));
+
+                Ui.Click(other, "文件", "新建");
+                otherText.Text = "six";
+                Ui.Answer(dialog => Ui.ChooseFile(dialog, Path.Combine(dir, "new.txt")), () => Ui.Click(other, "文件", "保存"));
+                Assert.Equal("six", File.ReadAllText("new.txt"));
+                Assert.Equal("five", File.ReadAllText("opened.txt"));
             });
         }
 
@@ -116,6 +132,8 @@ namespace WriteBook.Tests
                 text.SelectedText = "未保存";
                 text.Modified = true;
                 Ui.Answer(box => Ui.Press(box, "Cancel"), () => main.Close());
+                Assert.True(main.Visible);
+                Ui.Answer(() => main.Close(), box => Ui.Press(box, "Yes"), dialog => Ui.Press(dialog, "Cancel"));
                 Assert.True(main.Visible);
 
                 bool asked = false;

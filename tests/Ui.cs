@@ -123,14 +123,26 @@ namespace WriteBook.Tests
         /// <summary>While the next action shows a modal window, hands the newest open window to answer, which closes it.</summary>
         public static void Answer(Action<Form> answer, Action action)
         {
+            Answer(action, answer);
+        }
+
+        /// <summary>The same for modal windows that the action shows one after another, each to its own answer.</summary>
+        public static void Answer(Action action, params Action<Form>[] answers)
+        {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
-            int before = Application.OpenForms.Count;
+            int before = Application.OpenForms.Count, next = 0;
+            Form answered = null;
             timer.Tick += (s, e) =>
             {
-                if (Application.OpenForms.Count > before)
+                Form top = Application.OpenForms.Count > before ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
+                if (top != null && top != answered)
                 {
-                    timer.Stop();
-                    answer(Application.OpenForms[Application.OpenForms.Count - 1]);
+                    answered = top;
+                    if (++next == answers.Length)
+                    {
+                        timer.Stop();
+                    }
+                    answers[next - 1](top);
                 }
             };
             timer.Start();
