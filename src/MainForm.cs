@@ -61,7 +61,7 @@ namespace WriteBook
         private void MainForm_Load(object sender, EventArgs e)
         {
             JudgeUse ju = new JudgeUse();
-            ju.Createnewtxt();
+            ju.Createnewtxt(this);
             this.Visible = true;
 
             try
@@ -1155,6 +1155,7 @@ namespace WriteBook
             if (font.ShowDialog() == DialogResult.OK)
             {
                 richTextBox1.SelectionFont = font.Font;
+                richTextBox1.SelectionColor = font.Color;
             }
         }
 
@@ -1899,7 +1900,7 @@ namespace WriteBook
                         style == FontStyle.Strikeout && hlft.Strikeout)
                         rtb.SelectionFont =
                            new Font(rtb.SelectionFont,
-                              rtb.SelectionFont.Style ^ style);
+                              rtb.SelectionFont.Style & ~style);
                     else if (style == FontStyle.Bold && !hlft.Bold ||
                         style == FontStyle.Italic && !hlft.Italic ||
                         style == FontStyle.Underline && !hlft.Underline ||
