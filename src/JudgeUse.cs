@@ -7,9 +7,8 @@ namespace WriteBook
 {
     class JudgeUse
     {
-        public void Createnewtxt()
+        public void Createnewtxt(MainForm Main)
         {
-            MainForm Main = new MainForm();
             StartFrom sf=new StartFrom();
             if (File.Exists("Judge2_0_1.XML"))
             {
