@@ -17,6 +17,11 @@ namespace WriteBook
             {
                 components.Dispose();
             }
+            if (disposing && (mainPainter != null))
+            {
+                mainPainter.Dispose();
+                pen.Dispose();
+            }
             base.Dispose(disposing);
         }
 

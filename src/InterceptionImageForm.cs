@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
+using System.Drawing.Imaging;
 
 namespace WriteBook
 {
@@ -80,6 +81,7 @@ namespace WriteBook
                     Image returnimage = new Bitmap(rect.Width, rect.Height);
                     Graphics returngraphics = Graphics.FromImage(returnimage);
                     returngraphics.CopyFromScreen(rect.X + 1, rect.Y + 1, 0, 0, rect.Size);
+                    returngraphics.Dispose();  //图片留给剪贴板，不释放
 
                     Clipboard.SetImage(returnimage);
 
@@ -250,6 +252,7 @@ namespace WriteBook
             {
                 Graphics returnpainter = Graphics.FromImage(back);
                 drawRect(returnpainter, mouse_x, mouse_y);
+                returnpainter.Dispose();
                 return back;
             }
             catch
@@ -267,6 +270,7 @@ namespace WriteBook
             {
                 Graphics tmpGraphics = Graphics.FromImage(image);
                 tmpGraphics.DrawRectangle(pen, rect2.X, rect2.Y, rect2.Width, rect2.Height);
+                tmpGraphics.Dispose();
                 mainPainter.DrawImage(image, 0, 0);
             }
             catch
@@ -325,9 +329,12 @@ namespace WriteBook
 
                 // 拷贝整个屏幕到graphics所对应的bitmap上
                 returngraphics.CopyFromScreen(new Point(0, 0), new Point(0, 0), Screen.AllScreens[0].Bounds.Size);
+                returngraphics.Dispose();
 
+                Image oldImage = baseImage;
                 sdp.ScreenshotPicture.Image = returnimage;
                 BackgroundImage = baseImage = returnimage;
+                if (oldImage != null) oldImage.Dispose();  //释放之前的截图
 
                 sdp.Show();
 
@@ -340,7 +347,8 @@ namespace WriteBook
         /// <summary>
         /// 保存方法，把截图保存到选择的文件
         /// </summary>
-        public void SaveMethod()
+        /// <returns>是否已保存</returns>
+        public bool SaveMethod()
         {
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.FileName = "WeldeTiaPicture"; //设置默认文件名
@@ -350,17 +358,20 @@ namespace WriteBook
             saveFileDialog.RestoreDirectory = true;//保存对话框是否记忆上次打开的目录 
             if (saveFileDialog.ShowDialog() != DialogResult.OK)
             {
-                return;
+                return false;
             }
             string path = saveFileDialog.FileName;         //记忆选到的路径
             Image image = sdp.ScreenshotPicture.Image;
             try
             {
-                image.Save(path);//保存
+                image.Save(path, path.EndsWith(".jpg", StringComparison.OrdinalIgnoreCase) ? ImageFormat.Jpeg : ImageFormat.Png);//按扩展名的格式保存
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "保存出错", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
+            return true;
         }
 
         /// <summary>
@@ -444,8 +455,8 @@ namespace WriteBook
         {
             if (sdp.ScreenshotPicture.Image != null)
             {
-                SaveMethod();
-                MessageBox.Show("保存成功！", "提示", MessageBoxButtons.OK);
+                if (SaveMethod())
+                    MessageBox.Show("保存成功！", "提示", MessageBoxButtons.OK);
             }
             else
             {

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -91,6 +92,13 @@ namespace WriteBook.Tests
                 ScreenshotDisPlay display = Ui.Open<ScreenshotDisPlay>();
                 Assert.True(display.Visible);
                 Assert.Equal(Screen.PrimaryScreen.Bounds.Size, display.ScreenshotPicture.Image.Size);
+
+                string said = null;
+                Ui.Answer(() => Ui.Click(tool, "保存"), dialog => Ui.Press(dialog, "Cancel"), box => { said = box.Text; Ui.Press(box, "OK"); });
+                Assert.Null(said);
+                Ui.Answer(() => Ui.Click(tool, "保存"), dialog => Ui.ChooseFile(dialog, Path.Combine(dir, "shot.png")), box => { said = box.Text; Ui.Press(box, "OK"); });
+                Assert.Equal("提示", said);
+                Assert.True(File.Exists("shot.png"));
 
                 Clipboard.Clear();
                 Ui.Mouse(tool, "OnMouseDown", 20, 58);
