@@ -1872,6 +1872,7 @@ namespace WriteBook
             System.Drawing.Font ft = this.richTextBox1.SelectionFont;
             if (length <= 1 && ft != null)
             {
+                this.richTextBox1.Select(start, length);  //Mono点击后光标停在上次设字体留下的空段上，再设字体会出错，先重新放置光标
                 if (style == FontStyle.Bold && ft.Bold ||
                     style == FontStyle.Italic && ft.Italic ||
                     style == FontStyle.Underline && ft.Underline ||

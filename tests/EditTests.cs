@@ -65,6 +65,13 @@ namespace WriteBook.Tests
                 Assert.True(text.SelectionFont.Bold);
                 Ui.Click(tools, "加粗");
                 Assert.False(text.SelectionFont.Bold);
+                Point at = text.GetPositionFromCharIndex(2);
+                for (int i = 0; i < 2; i++)
+                {
+                    Ui.Mouse(text, "OnMouseDown", at.X, at.Y + 2);  // a click puts the caret here, no selection
+                    Ui.Mouse(text, "OnMouseUp", at.X, at.Y + 2);
+                    Ui.Click(tools, "加粗");
+                }
 
                 text.Select(0, 4);
                 Ui.Click(tools, "斜体");
